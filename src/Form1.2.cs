@@ -1,10 +1,8 @@
-using EasyTabs;
 using System;
 using System.IO.Compression;
 using CefSharp;
 using CefSharp.WinForms;
 using System.Windows.Forms;
-using CefSharp.SchemeHandler;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Security;
@@ -94,9 +92,6 @@ namespace BranoDex
 
         private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The match is case-sensitive, so "Bigpara" here and "BigPara" in button51_Click are
-            // different strings. Only the combo item whose text matches exactly will load the site
-            // in each handler.
             if (comboBox2.Text == "Paratic.com")
             {
                 chromiumWebBrowser2.Load("https://piyasa.paratic.com/");
@@ -119,15 +114,15 @@ namespace BranoDex
         {
             if (comboBox2.Text == "Paratic.com")
             {
-                chromiumWebBrowser1.Load("https://piyasa.paratic.com/");
+                browser.Load("https://piyasa.paratic.com/");
             }
-            else if (comboBox2.Text == "BigPara")
+            else if (comboBox2.Text == "Bigpara")
             {
-                chromiumWebBrowser1.Load("https://bigpara.hurriyet.com.tr/");
+                browser.Load("https://bigpara.hurriyet.com.tr/");
             }
             else if (comboBox2.Text == "Doviz.com")
             {
-                chromiumWebBrowser1.Load("https://www.doviz.com/");
+                browser.Load("https://www.doviz.com/");
             }
         }
 
@@ -149,7 +144,7 @@ namespace BranoDex
 
         private void button53_Click(object sender, EventArgs e)
         {
-            chromiumWebBrowser1.Load("https://www.google.com.tr/maps");
+            browser.Load("https://www.google.com.tr/maps");
         }
 
         private void button45_Click(object sender, EventArgs e)
@@ -207,31 +202,31 @@ namespace BranoDex
         /// </summary>
         private void button60_Click(object sender, EventArgs e)
         {
-            this.chromiumWebBrowser1.Load("https://google.com");
+            this.browser.Load("https://google.com");
             this.richTextBox1.Text = "https://google.com";
         }
 
         private void button61_Click(object sender, EventArgs e)
         {
-            this.chromiumWebBrowser1.Load("https://youtube.com");
+            this.browser.Load("https://youtube.com");
             this.richTextBox1.Text = "https://youtube.com";
         }
 
         private void button62_Click(object sender, EventArgs e)
         {
-            this.chromiumWebBrowser1.Load("https://facebook.com");
+            this.browser.Load("https://facebook.com");
             this.richTextBox1.Text = "https://facebook.com";
         }
 
         private void button63_Click(object sender, EventArgs e)
         {
-            this.chromiumWebBrowser1.Load("https://twitter.com");
+            this.browser.Load("https://twitter.com");
             this.richTextBox1.Text = "https://twitter.com";
         }
 
         private void button64_Click(object sender, EventArgs e)
         {
-            this.chromiumWebBrowser1.Load("https://instagram.com");
+            this.browser.Load("https://instagram.com");
             this.richTextBox1.Text = "https://instagram.com";
         }
 

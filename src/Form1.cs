@@ -801,7 +801,7 @@ namespace BranoDex
 
         private void button30_Click(object sender, EventArgs e)
         {
-            if (panel14.Visible)
+            if (!panel14.Visible)
             {
                 MessageBox.Show("Eklentilere erişmek için giriş yapın","Mountain Browser Eklentiler");
             }
