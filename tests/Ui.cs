@@ -1,0 +1,76 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CefSharp.WinForms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BranoDex.Tests
+{
+    /// <summary>Starts Form1 as Program does and works its controls as a user would.</summary>
+    class Ui : System.IDisposable
+    {
+        public readonly Form1 Form;
+
+        public Ui()
+        {
+            Form = new Form1();
+            Form.Show();
+            Application.DoEvents();
+        }
+
+        /// <summary>Clears the saved settings; a test sets what a user saved before the start.</summary>
+        public static Properties.Settings Saved()
+        {
+            Properties.Settings.Default.Reset();
+            return Properties.Settings.Default;
+        }
+
+        public T Get<T>(string name)
+        {
+            return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+
+        public bool Shown(string name)
+        {
+            return Get<Control>(name).Visible;
+        }
+
+        public ChromiumWebBrowser Browser
+        {
+            get { return Get<ChromiumWebBrowser>("browser"); }
+        }
+
+        public void Click(string name)
+        {
+            var control = Get<Control>(name);
+            Assert.True(control.Visible && control.Enabled, name + " cannot be clicked");
+            if (control is RadioButton radio)
+                radio.PerformClick();
+            else if (control is CheckBox box)
+                box.Checked = !box.Checked;
+            else
+                ((Button)control).PerformClick();
+            Application.DoEvents();
+        }
+
+        public void Type(string text)
+        {
+            Get<RichTextBox>("richTextBox1").Text = text;
+            Application.DoEvents();
+        }
+
+        public void PressEnter()
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Get<RichTextBox>("richTextBox1"), new object[] { new KeyEventArgs(Keys.Enter) });
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+        }
+    }
+}
