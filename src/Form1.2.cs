@@ -24,15 +24,15 @@ namespace BranoDex
             this.label69.Text = this.comboBox1.Text + " , Türkiye";
             if (comboBox1.Text == "İstanbul")
             {
-                weatherlink = "http://api.openweathermap.org/data/2.5/weather?q=Turkey,Istanbul&mode=xml&units=metric&APPID=YOUR_OPENWEATHERMAP_APPID";
+                weatherlink = Properties.Settings.Default.havadurumuadresi + "/data/2.5/weather?q=Turkey,Istanbul&mode=xml&units=metric&APPID=YOUR_OPENWEATHERMAP_APPID";
             }
             else if (comboBox1.Text == "Bursa")
             {
-                weatherlink = "http://api.openweathermap.org/data/2.5/weather?q=Turkey,Bursa&mode=xml&units=metric&APPID=YOUR_OPENWEATHERMAP_APPID";
+                weatherlink = Properties.Settings.Default.havadurumuadresi + "/data/2.5/weather?q=Turkey,Bursa&mode=xml&units=metric&APPID=YOUR_OPENWEATHERMAP_APPID";
             }
             else if (comboBox1.Text == "İzmir")
             {
-                weatherlink = "http://api.openweathermap.org/data/2.5/weather?q=Turkey,Izmir&mode=xml&units=metric&APPID=YOUR_OPENWEATHERMAP_APPID";
+                weatherlink = Properties.Settings.Default.havadurumuadresi + "/data/2.5/weather?q=Turkey,Izmir&mode=xml&units=metric&APPID=YOUR_OPENWEATHERMAP_APPID";
             }
             // XDocument.Load blocks until the HTTP response arrives and throws on a network or XML
             // error. Nothing here catches it, and the setting below is not saved in that case.

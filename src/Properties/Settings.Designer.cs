@@ -180,5 +180,14 @@ namespace BranoDex.Properties {
                 this["haritalar"] = value;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8089")]
+        public string havadurumuadresi {
+            get {
+                return ((string)(this["havadurumuadresi"]));
+            }
+        }
     }
 }

@@ -1,0 +1,36 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace BranoDex.Tests
+{
+    public class WeatherTests
+    {
+        [Fact]
+        public void ChosenCityFillsTheWeatherAndIsSaved()
+        {
+            Ui.Saved().havadurumu = true;
+            using (var ui = new Ui())
+            {
+                ui.Click("button48");
+                Assert.True(ui.Shown("panel24"));
+                var city = ui.Get<ComboBox>("comboBox1");
+
+                city.SelectedItem = "Bursa";
+                Assert.Equal("17.8°C", ui.Get<Label>("label68").Text);
+                Assert.Equal("sunny", ui.Get<Label>("label67").Text);
+                Assert.Equal("Nem: %58", ui.Get<Label>("label72").Text);
+                Assert.Equal("Hissedilen Sıcaklık: 17.1", ui.Get<Label>("label73").Text);
+                Assert.True(ui.Shown("pictureBox27"));
+                Assert.False(ui.Shown("pictureBox26"));
+                Assert.Equal("Bursa", Properties.Settings.Default.havadurumusehir);
+
+                city.SelectedItem = "İstanbul";
+                Assert.Equal("14.2°C", ui.Get<Label>("label68").Text);
+                Assert.Equal("scattered clouds", ui.Get<Label>("label67").Text);
+                Assert.True(ui.Shown("pictureBox26"));
+                Assert.False(ui.Shown("pictureBox27"));
+                Assert.Equal("İstanbul", Properties.Settings.Default.havadurumusehir);
+            }
+        }
+    }
+}
