@@ -598,7 +598,7 @@ namespace BranoDex
             // linkLabel2
             // 
             this.linkLabel2.Location = new System.Drawing.Point(10, 140);
-            this.linkLabel2.Text = "Hesabınız yok mu? Kayıt olun";
+            this.linkLabel2.Text = "Kayıt olun";
             this.linkLabel2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel2_LinkClicked);
             // 
             // panel9
@@ -707,7 +707,7 @@ namespace BranoDex
             // linkLabel3
             // 
             this.linkLabel3.Location = new System.Drawing.Point(120, 245);
-            this.linkLabel3.Text = "Hesabınız var mı? Giriş yapın";
+            this.linkLabel3.Text = "Giriş yapın";
             this.linkLabel3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel3_LinkClicked);
             // 
             // groupBox2

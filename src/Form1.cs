@@ -15,7 +15,7 @@ namespace BranoDex
 {
     public partial class Form1 : Form
     {
-        SqlConnection connection = new SqlConnection("Data Source=db-server.example\\SQLEXPRESS; Initial Catalog=Test; Integrated Security=TRUE");
+        SqlConnection connection = new SqlConnection(Properties.Settings.Default.veritabanibaglantisi);
         ChromiumWebBrowser browser;
         
         string userAgent = "Mozilla/5.0 (Windows NT 10.0; Win64; x64; rv:95.0) Gecko/20100101 Firefox/95.0";
@@ -680,7 +680,7 @@ namespace BranoDex
 
             client.Credentials = new NetworkCredential("noreply@mailer.example", "YOUR_SMTP_PASSWORD");
             client.Port = 587;
-            client.Host = "smtp.live.com";
+            client.Host = Properties.Settings.Default.epostasunucusu;
             client.EnableSsl = true;
 
             message.To.Add(textBox6.Text);

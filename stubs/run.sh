@@ -16,6 +16,20 @@ wait_port() {
 }
 
 node stubs/weather/server.js & pids+=($!)
+
+dotnet build stubs/SqlServer -v q -nologo >/dev/null || exit 1
+dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll src/SignInTable.sql stubs/SqlServer/Test.db & pids+=($!)
+
+[ -d stubs/mail/node_modules ] || (cd stubs/mail && npm ci --silent) || exit 1
+if [ ! -f stubs/mail/localhost.crt ]; then
+  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=localhost -addext subjectAltName=DNS:localhost \
+    -keyout stubs/mail/localhost.key -out stubs/mail/localhost.crt 2>/dev/null || exit 1
+fi
+cert-sync --user stubs/mail/localhost.crt >/dev/null || exit 1
+node stubs/mail/server.js & pids+=($!)
+
 wait_port 8089
+wait_port 1433
+wait_port 587
 
 "$@"

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -42,17 +43,34 @@ namespace BranoDex.Tests
             get { return Get<ChromiumWebBrowser>("browser"); }
         }
 
+        /// <summary>The texts of the message boxes that the clicks opened; each is closed at once.</summary>
+        public readonly List<string> Messages = new List<string>();
+
         public void Click(string name)
         {
             var control = Get<Control>(name);
             Assert.True(control.Visible && control.Enabled, name + " cannot be clicked");
-            if (control is RadioButton radio)
-                radio.PerformClick();
-            else if (control is CheckBox box)
-                box.Checked = !box.Checked;
-            else
-                ((Button)control).PerformClick();
-            Application.DoEvents();
+            using (var closer = new Timer { Interval = 50 })
+            {
+                closer.Tick += (s, e) => CloseMessageBoxes();
+                closer.Start();
+                if (control is RadioButton radio)
+                    radio.PerformClick();
+                else if (control is CheckBox box)
+                    box.Checked = !box.Checked;
+                else
+                    ((Button)control).PerformClick();
+                Application.DoEvents();
+            }
+        }
+
+        void CloseMessageBoxes()
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+            {
+                Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                box.Close();
+            }
         }
 
         public void Type(string text)

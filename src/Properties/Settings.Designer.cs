@@ -189,5 +189,24 @@ namespace BranoDex.Properties {
                 return ((string)(this["havadurumuadresi"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1;Initial Catalog=Test;User ID=branodex;Password=branodex")]
+        public string veritabanibaglantisi {
+            get {
+                return ((string)(this["veritabanibaglantisi"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("localhost")]
+        public string epostasunucusu {
+            get {
+                return ((string)(this["epostasunucusu"]));
+            }
+        }
     }
 }
