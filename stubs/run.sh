@@ -22,7 +22,9 @@ dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll src/SignInTable.sql stubs
 
 [ -d stubs/mail/node_modules ] || (cd stubs/mail && npm ci --silent) || exit 1
 if [ ! -f stubs/mail/localhost.crt ]; then
-  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=localhost -addext subjectAltName=DNS:localhost \
+  # A subject of its own, so that cert-sync does not take it for an earlier one and drop it.
+  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=localhost/OU=BranoDex stand-in $(date +%s%N)" \
+    -addext subjectAltName=DNS:localhost \
     -keyout stubs/mail/localhost.key -out stubs/mail/localhost.crt 2>/dev/null || exit 1
 fi
 cert-sync --user stubs/mail/localhost.crt >/dev/null || exit 1
