@@ -16,6 +16,7 @@ using Microsoft.Data.Sqlite;
 class Program
 {
     static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+    const string Name = "SqlServer stand-in";
     static string database;
 
     static void Main(string[] args)
@@ -129,11 +130,10 @@ class Program
         reply.Write(Collation);
         reply.WriteByte(0);
 
-        var program = Encoding.Unicode.GetBytes("SqlServer stand-in");
         reply.WriteByte(0xAD);
-        UShort(reply, 1 + 4 + 1 + program.Length + 4);
-        reply.Write(new byte[] { 1, 0x74, 0, 0, 4, (byte)(program.Length / 2) });
-        reply.Write(program);
+        UShort(reply, 1 + 4 + 1 + Name.Length * 2 + 4);
+        reply.Write(new byte[] { 1, 0x74, 0, 0, 4 });
+        BVarChar(reply, Name);
         reply.Write(new byte[] { 1, 0, 0, 0 });
         Done(reply, 0, 0);
     }
@@ -231,14 +231,13 @@ class Program
         catch (SqliteException e)
         {
             var message = Encoding.Unicode.GetBytes(e.Message);
-            var server = Encoding.Unicode.GetBytes("SqlServer stand-in");
             reply.WriteByte(0xAA);
-            UShort(reply, 4 + 1 + 1 + 2 + message.Length + 1 + server.Length + 1 + 4);
+            UShort(reply, 4 + 1 + 1 + 2 + message.Length + 1 + Name.Length * 2 + 1 + 4);
             reply.Write(BitConverter.GetBytes(50000));
             reply.Write(new byte[] { 1, 16 });
             UShort(reply, message.Length / 2);
             reply.Write(message);
-            BVarChar(reply, "SqlServer stand-in");
+            BVarChar(reply, Name);
             reply.Write(new byte[] { 0, 1, 0, 0, 0 });
             Done(reply, 0x02, 0);
         }
