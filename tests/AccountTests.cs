@@ -48,7 +48,8 @@ namespace BranoDex.Tests
             return Regex.Match(File.ReadAllText(mail), @"<p>(\d{5})</p>").Groups[1].Value;
         }
 
-        static string[][] Rows(Func<string, bool> match)
+        /// <summary>The SignInTable rows whose user name reads as this test's user.</summary>
+        string[][] StoredRows()
         {
             using (var connection = new SqlConnection(Properties.Settings.Default.veritabanibaglantisi))
             {
@@ -56,7 +57,7 @@ namespace BranoDex.Tests
                 var reader = new SqlCommand("SELECT username, password, re_password, e_mail, pin, name FROM SignInTable", connection).ExecuteReader();
                 var rows = new System.Collections.Generic.List<string[]>();
                 while (reader.Read())
-                    if (match(reader.GetString(0)))
+                    if (Cryptology.Decryption(reader.GetString(0), 15) == user)
                         rows.Add(Enumerable.Range(0, 6).Select(reader.GetString).ToArray());
                 return rows.ToArray();
             }
@@ -70,12 +71,12 @@ namespace BranoDex.Tests
             {
                 Register(ui, "0");
                 Assert.Equal(new[] { "Doğrulama kodu yanlış, tekrar deneyin." }, ui.Messages);
-                Assert.Empty(Rows(u => Cryptology.Decryption(u, 15) == user));
+                Assert.Empty(StoredRows());
 
                 ui.Get<TextBox>("textBox10").Text = MailedCode();
                 ui.Click("button18");
                 Assert.True(ui.Shown("groupBox3"));
-                var row = Rows(u => Cryptology.Decryption(u, 15) == user).Single();
+                var row = StoredRows().Single();
                 Assert.Equal(new[] { user, "gizli 123", "gizli 123", Mail, "4321", "Ayşe Yılmaz" },
                     row.Zip(new[] { 15, 19, 17, 13, 22, 6 }, Cryptology.Decryption));
                 Assert.DoesNotContain(user, row);
