@@ -7,6 +7,8 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Security;
 using System.Media;
+using System.Net;
+using System.Xml;
 using System.Xml.Linq;
 
 namespace BranoDex
@@ -34,9 +36,18 @@ namespace BranoDex
             {
                 weatherlink = Properties.Settings.Default.havadurumuadresi + "/data/2.5/weather?q=Turkey,Izmir&mode=xml&units=metric&APPID=YOUR_OPENWEATHERMAP_APPID";
             }
-            // XDocument.Load blocks until the HTTP response arrives and throws on a network or XML
-            // error. Nothing here catches it, and the setting below is not saved in that case.
-            XDocument data = XDocument.Load(weatherlink);
+            // XDocument.Load blocks until the HTTP response arrives. A network or XML error is
+            // shown to the user, and the labels and the setting below are left as they were.
+            XDocument data;
+            try
+            {
+                data = XDocument.Load(weatherlink);
+            }
+            catch (Exception ex) when (ex is WebException || ex is XmlException)
+            {
+                MessageBox.Show("Hava durumu alınamadı: " + ex.Message, "Mountain Browser Hava Durumu");
+                return;
+            }
             // Each ElementAt(0) throws if the response lacks that element, so the lookup order
             // decides which element's absence is reported first.
             string temperature = data.Descendants("temperature").ElementAt(0).Attribute("value").Value;
@@ -51,14 +62,14 @@ namespace BranoDex
             Properties.Settings.Default.havadurumusehir = comboBox1.Text;
             Properties.Settings.Default.Save();
             // The icon follows the English words in the clouds name, so the text matches on
-            // "clouds" or "sunny" as it stands. If it contains neither, both pictures keep their
+            // "clouds" or "clear sky" as it stands. If it contains neither, both pictures keep their
             // previous visibility.
             if (label67.Text.Contains("clouds"))
             {
                 pictureBox26.Visible = true;
                 pictureBox27.Visible = false;
             }
-            else if (label67.Text.Contains("sunny"))
+            else if (label67.Text.Contains("clear sky"))
             {
                 pictureBox26.Visible = false;
                 pictureBox27.Visible = true;
@@ -234,7 +245,7 @@ namespace BranoDex
         /// When checkBox1 is checked, every text change loads a page, so typing triggers a
         /// navigation for each keystroke. Text with a space, or text without a dot, becomes a
         /// Google search; anything else is loaded as an address. The text is added to the search
-        /// URL without encoding.
+        /// URL encoded.
         /// </summary>
         public void richTextBox1_TextChanged_1(object sender, EventArgs e)
         {
@@ -242,7 +253,7 @@ namespace BranoDex
             {
                 if (richTextBox1.Text.Contains(" "))
                 {
-                    browser.Load("https://www.google.com/search?q=" + richTextBox1.Text);
+                    browser.Load("https://www.google.com/search?q=" + Uri.EscapeDataString(richTextBox1.Text));
                 }
                 else
                 {
@@ -252,7 +263,7 @@ namespace BranoDex
                     }
                     else
                     {
-                        browser.Load("https://www.google.com/search?q=" + richTextBox1.Text);
+                        browser.Load("https://www.google.com/search?q=" + Uri.EscapeDataString(richTextBox1.Text));
                     }
                 }
             }
@@ -286,10 +297,10 @@ namespace BranoDex
                 String url2 = this.richTextBox1.Text;
                 if (richTextBox1.Text.Contains(" "))
                 {
-                    browser.Load("https://www.google.com/search?q=" + richTextBox1.Text);
+                    browser.Load("https://www.google.com/search?q=" + Uri.EscapeDataString(richTextBox1.Text));
                     // Setting Text here raises TextChanged, so with checkBox1 checked the search
                     // URL is loaded a second time.
-                    richTextBox1.Text = "https://www.google.com/search?q=" + url2;
+                    richTextBox1.Text = "https://www.google.com/search?q=" + Uri.EscapeDataString(url2);
                 }
                 else
                 {
@@ -299,8 +310,8 @@ namespace BranoDex
                     }
                     else
                     {
-                        browser.Load("https://www.google.com/search?q=" + richTextBox1.Text);
-                        richTextBox1.Text = "https://www.google.com/search?q=" + url2;
+                        browser.Load("https://www.google.com/search?q=" + Uri.EscapeDataString(richTextBox1.Text));
+                        richTextBox1.Text = "https://www.google.com/search?q=" + Uri.EscapeDataString(url2);
                     }
                 }
             }

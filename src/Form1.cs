@@ -344,8 +344,8 @@ namespace BranoDex
             string normaltext = richTextBox1.Text;
             if (richTextBox1.Text.Contains(" ")) //BOŞLUK KONTROLÜ
             {
-                browser.Load("https://www.google.com/search?q=" + richTextBox1.Text);
-                richTextBox1.Text = ("https://www.google.com/search?q=" + normaltext);
+                browser.Load("https://www.google.com/search?q=" + Uri.EscapeDataString(richTextBox1.Text));
+                richTextBox1.Text = ("https://www.google.com/search?q=" + Uri.EscapeDataString(normaltext));
             }
             else 
             {
@@ -362,8 +362,8 @@ namespace BranoDex
                 }
                 else
                 {
-                    browser.Load("https://www.google.com/search?q=" + richTextBox1.Text);
-                    richTextBox1.Text = ("https://www.google.com/search?q=" + normaltext);
+                    browser.Load("https://www.google.com/search?q=" + Uri.EscapeDataString(richTextBox1.Text));
+                    richTextBox1.Text = ("https://www.google.com/search?q=" + Uri.EscapeDataString(normaltext));
                 }
 
             }
@@ -422,6 +422,7 @@ namespace BranoDex
             button2.BackColor = Color.White;
             button3.BackColor = Color.White;
             button4.BackColor = Color.White;
+            richTextBox1.BackColor = Color.White;
             richTextBox1.ForeColor = Color.Black;
         }
 
@@ -535,18 +536,24 @@ namespace BranoDex
             bool isOnline = false;
 
             connection.Open();
-            SqlCommand wantedData = new SqlCommand("Select *from SignInTable", connection);
-            SqlDataReader reader = wantedData.ExecuteReader();
-            while(reader.Read())
+            try
             {
-                if (username == Cryptology.Decryption(reader["username"].ToString().TrimEnd(), 15) && password == Cryptology.Decryption(reader["password"].ToString().TrimEnd(), 19) && d_mail == Cryptology.Decryption(reader["e_mail"].ToString().TrimEnd(), 13))
+                SqlCommand wantedData = new SqlCommand("Select *from SignInTable", connection);
+                SqlDataReader reader = wantedData.ExecuteReader();
+                while(reader.Read())
                 {
-                    isOnline = true;
-                    break;
+                    if (username == Cryptology.Decryption(reader["username"].ToString().TrimEnd(), 15) && password == Cryptology.Decryption(reader["password"].ToString().TrimEnd(), 19) && d_mail == Cryptology.Decryption(reader["e_mail"].ToString().TrimEnd(), 13))
+                    {
+                        isOnline = true;
+                        break;
+                    }
+                    isOnline = false;
                 }
-                isOnline = false;
             }
-            connection.Close();
+            finally
+            {
+                connection.Close();
+            }
 
 
             if (isOnline)
@@ -651,15 +658,21 @@ namespace BranoDex
             {
                 
                 connection.Open();
-                SqlCommand signIn = new SqlCommand("Insert into SignInTable (username,password,re_password,e_mail,pin,name) values (@username,@password,@re_password,@e_mail,@pin,@name)", connection);
-                signIn.Parameters.AddWithValue("@username", Cryptology.Encryption(textBox5.Text, 15));
-                signIn.Parameters.AddWithValue("@password", Cryptology.Encryption(textBox4.Text, 19));
-                signIn.Parameters.AddWithValue("@re_password", Cryptology.Encryption(textBox7.Text, 17));
-                signIn.Parameters.AddWithValue("@e_mail", Cryptology.Encryption(textBox6.Text, 13));
-                signIn.Parameters.AddWithValue("@pin", Cryptology.Encryption(textBox9.Text, 22));
-                signIn.Parameters.AddWithValue("@name", Cryptology.Encryption(textBox8.Text, 6));
-                signIn.ExecuteNonQuery();
-                connection.Close();
+                try
+                {
+                    SqlCommand signIn = new SqlCommand("Insert into SignInTable (username,password,re_password,e_mail,pin,name) values (@username,@password,@re_password,@e_mail,@pin,@name)", connection);
+                    signIn.Parameters.AddWithValue("@username", Cryptology.Encryption(textBox5.Text, 15));
+                    signIn.Parameters.AddWithValue("@password", Cryptology.Encryption(textBox4.Text, 19));
+                    signIn.Parameters.AddWithValue("@re_password", Cryptology.Encryption(textBox7.Text, 17));
+                    signIn.Parameters.AddWithValue("@e_mail", Cryptology.Encryption(textBox6.Text, 13));
+                    signIn.Parameters.AddWithValue("@pin", Cryptology.Encryption(textBox9.Text, 22));
+                    signIn.Parameters.AddWithValue("@name", Cryptology.Encryption(textBox8.Text, 6));
+                    signIn.ExecuteNonQuery();
+                }
+                finally
+                {
+                    connection.Close();
+                }
                 groupBox3.Visible = true;
                 groupBox2.Visible= false;
                 Properties.Settings.Default.AdSoyad = textBox8.Text;
@@ -675,21 +688,22 @@ namespace BranoDex
 
         private void SendMail()
         {
-            SmtpClient client = new SmtpClient();
-            MailMessage message = new MailMessage();
+            using (SmtpClient client = new SmtpClient())
+            using (MailMessage message = new MailMessage())
+            {
+                client.Credentials = new NetworkCredential("noreply@mailer.example", "YOUR_SMTP_PASSWORD");
+                client.Port = 587;
+                client.Host = Properties.Settings.Default.epostasunucusu;
+                client.EnableSsl = true;
 
-            client.Credentials = new NetworkCredential("noreply@mailer.example", "YOUR_SMTP_PASSWORD");
-            client.Port = 587;
-            client.Host = Properties.Settings.Default.epostasunucusu;
-            client.EnableSsl = true;
+                message.To.Add(textBox6.Text);
+                message.From = new MailAddress("noreply@mailer.example", "Mountain Browser");
+                message.Subject = "Mountain Browser Hesap Doğrulama Kodunuz";
+                message.Body = "<html><body><img src =https://img.icons8.com/fluency/452/approved-unlock.png width=400 height=400 alt=\"Mountain Browser\"><p>Doğrulama Kodunuz: </p><p>"+rand_code+"</p></body></html>";
 
-            message.To.Add(textBox6.Text);
-            message.From = new MailAddress("noreply@mailer.example", "Mountain Browser");
-            message.Subject = "Mountain Browser Hesap Doğrulama Kodunuz";
-            message.Body = "<html><body><img src =https://img.icons8.com/fluency/452/approved-unlock.png width=400 height=400 alt=\"Mountain Browser\"><p>Doğrulama Kodunuz: </p><p>"+rand_code+"</p></body></html>";
-
-            message.IsBodyHtml = true;
-            client.Send(message);
+                message.IsBodyHtml = true;
+                client.Send(message);
+            }
 
 
         }
@@ -698,7 +712,14 @@ namespace BranoDex
         {
             if(groupBox2.Visible)
             {                     
-                SendMail();               
+                try
+                {
+                    SendMail();
+                }
+                catch (Exception ex) when (ex is FormatException || ex is ArgumentException || ex is SmtpException)
+                {
+                    MessageBox.Show("Doğrulama kodu gönderilemedi: " + ex.Message, "");
+                }
             }
         }
 
@@ -945,7 +966,7 @@ namespace BranoDex
                 pictureBox27.Visible = false;
 
             }
-            else if (label67.Text.Contains("sunny"))
+            else if (label67.Text.Contains("clear sky"))
             {
                 pictureBox26.Visible = false;
                 pictureBox27.Visible = true;

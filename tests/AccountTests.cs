@@ -84,6 +84,14 @@ namespace BranoDex.Tests
                 Assert.DoesNotContain(Mail, row);
                 Assert.Equal("Ayşe Yılmaz", Properties.Settings.Default.AdSoyad);
             }
+            using (var ui = new Ui())
+            {
+                ui.Click("button20");
+                ui.Click("button21");
+                ui.Get<TextBox>("textBox6").Text = user;
+                ui.Click("button17");
+                Assert.StartsWith("Doğrulama kodu gönderilemedi", ui.Messages.Single());
+            }
         }
 
         [Fact]

@@ -30,7 +30,7 @@ namespace BranoDex.Tests
         }
 
         [Theory]
-        [InlineData("bursa hava", Search + "bursa hava", Search + "bursa hava")]
+        [InlineData("bursa hava", Search + "bursa%20hava", Search + "bursa%20hava")]
         [InlineData("example.com", "example.com", "https://example.com")]
         [InlineData("http://example.com", "http://example.com", "http://example.com")]
         [InlineData("hava", Search + "hava", Search + "hava")]
@@ -58,14 +58,17 @@ namespace BranoDex.Tests
                 Assert.Equal("example.com", ui.Browser.Address);
                 ui.Type("kedi resimleri");
                 ui.PressEnter();
-                Assert.Equal(Search + "kedi resimleri", ui.Browser.Address);
-                Assert.Equal(Search + "kedi resimleri", ui.Get<RichTextBox>("richTextBox1").Text);
+                Assert.Equal(Search + "kedi%20resimleri", ui.Browser.Address);
+                Assert.Equal(Search + "kedi%20resimleri", ui.Get<RichTextBox>("richTextBox1").Text);
 
                 ui.Click("button9");
                 ui.Click("button10");
                 ui.Click("checkBox1");
                 ui.Type("wiki");
                 Assert.Equal(Search + "wiki", ui.Browser.Address);
+                ui.Type("kedi resimleri");
+                ui.PressEnter();
+                Assert.Equal(Search + "kedi%20resimleri", ui.Browser.Address);
             }
         }
 

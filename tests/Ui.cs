@@ -43,23 +43,36 @@ namespace BranoDex.Tests
             get { return Get<ChromiumWebBrowser>("browser"); }
         }
 
-        /// <summary>The texts of the message boxes that the clicks opened; each is closed at once.</summary>
+        /// <summary>The texts of the message boxes that the clicks and choices opened; each is closed at once.</summary>
         public readonly List<string> Messages = new List<string>();
 
         public void Click(string name)
         {
             var control = Get<Control>(name);
             Assert.True(control.Visible && control.Enabled, name + " cannot be clicked");
-            using (var closer = new Timer { Interval = 50 })
+            ClosingMessageBoxes(() =>
             {
-                closer.Tick += (s, e) => CloseMessageBoxes();
-                closer.Start();
                 if (control is RadioButton radio)
                     radio.PerformClick();
                 else if (control is CheckBox box)
                     box.Checked = !box.Checked;
                 else
                     ((Button)control).PerformClick();
+            });
+        }
+
+        public void Choose(string name, string item)
+        {
+            ClosingMessageBoxes(() => Get<ComboBox>(name).SelectedItem = item);
+        }
+
+        void ClosingMessageBoxes(System.Action action)
+        {
+            using (var closer = new Timer { Interval = 50 })
+            {
+                closer.Tick += (s, e) => CloseMessageBoxes();
+                closer.Start();
+                action();
                 Application.DoEvents();
             }
         }

@@ -374,7 +374,7 @@ namespace BranoDex.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap pexels_trace_hudson_2724664 {
             get {
-                object obj = ResourceManager.GetObject("pexels-photo-2724664", resourceCulture);
+                object obj = ResourceManager.GetObject("pexels-trace-hudson-2724664", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
