@@ -1,12 +1,8 @@
 using System;
-using System.IO.Compression;
 using CefSharp;
 using CefSharp.WinForms;
 using System.Windows.Forms;
-using System.Drawing.Drawing2D;
 using System.Linq;
-using System.Security;
-using System.Media;
 using System.Net;
 using System.Xml;
 using System.Xml.Linq;

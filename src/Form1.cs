@@ -6,10 +6,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Net;
 using System.Net.Mail;
-using System.Net.NetworkInformation;
 
 using System.Security.Cryptography;
-using System.Text;
 
 namespace BranoDex
 {
