@@ -273,7 +273,6 @@ namespace BranoDex
         }
         static RandomNumberGenerator random = RandomNumberGenerator.Create();
         int rand_code = NextCode(10000, 99999);
-        public static bool IsInitialized { get; }
 
         static int NextCode(int min, int max)
         {
