@@ -47,13 +47,13 @@ namespace BranoDex
             // Each ElementAt(0) throws if the response lacks that element, so the lookup order
             // decides which element's absence is reported first.
             string temperature = data.Descendants("temperature").ElementAt(0).Attribute("value").Value;
-            this.label68.Text = temperature.ToString() + "°C";
+            this.label68.Text = temperature + "°C";
             string status = data.Descendants("clouds").ElementAt(0).Attribute("name").Value;
-            this.label67.Text = status.ToString();
+            this.label67.Text = status;
             string nem = data.Descendants("humidity").ElementAt(0).Attribute("value").Value;
-            this.label72.Text = "Nem: %" + nem.ToString();
-            string hscknl = data.Descendants("feels_like").ElementAt(0).Attribute("value").Value;
-            this.label73.Text = "Hissedilen Sıcaklık: " + hscknl.ToString();
+            this.label72.Text = "Nem: %" + nem;
+            string feelsLike = data.Descendants("feels_like").ElementAt(0).Attribute("value").Value;
+            this.label73.Text = "Hissedilen Sıcaklık: " + feelsLike;
             // The city is saved only after every lookup above has succeeded.
             Properties.Settings.Default.havadurumusehir = comboBox1.Text;
             Properties.Settings.Default.Save();
