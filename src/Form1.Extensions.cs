@@ -283,20 +283,20 @@ namespace BranoDex
 
         /// <summary>
         /// Enter applies the same rules as the text handler. For searches, the box is rewritten to
-        /// the search URL; url2 holds the typed text so that the rewrite does not read back its own
+        /// the search URL; typedText holds the typed text so that the rewrite does not read back its own
         /// result.
         /// </summary>
         private void richTextBox1_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
-                String url2 = this.richTextBox1.Text;
+                string typedText = this.richTextBox1.Text;
                 if (richTextBox1.Text.Contains(" "))
                 {
                     browser.Load("https://www.google.com/search?q=" + Uri.EscapeDataString(richTextBox1.Text));
                     // Setting Text here raises TextChanged, so with checkBox1 checked the search
                     // URL is loaded a second time.
-                    richTextBox1.Text = "https://www.google.com/search?q=" + Uri.EscapeDataString(url2);
+                    richTextBox1.Text = "https://www.google.com/search?q=" + Uri.EscapeDataString(typedText);
                 }
                 else
                 {
@@ -307,7 +307,7 @@ namespace BranoDex
                     else
                     {
                         browser.Load("https://www.google.com/search?q=" + Uri.EscapeDataString(richTextBox1.Text));
-                        richTextBox1.Text = "https://www.google.com/search?q=" + Uri.EscapeDataString(url2);
+                        richTextBox1.Text = "https://www.google.com/search?q=" + Uri.EscapeDataString(typedText);
                     }
                 }
             }

@@ -338,11 +338,11 @@ namespace BranoDex
         }
         private void button1_Click(object sender, EventArgs e)
         {
-            string normaltext = richTextBox1.Text;
+            string typedText = richTextBox1.Text;
             if (richTextBox1.Text.Contains(" ")) //BOŞLUK KONTROLÜ
             {
                 browser.Load("https://www.google.com/search?q=" + Uri.EscapeDataString(richTextBox1.Text));
-                richTextBox1.Text = ("https://www.google.com/search?q=" + Uri.EscapeDataString(normaltext));
+                richTextBox1.Text = ("https://www.google.com/search?q=" + Uri.EscapeDataString(typedText));
             }
             else 
             {
@@ -354,13 +354,13 @@ namespace BranoDex
                     }
                     else
                     {
-                        richTextBox1.Text = "https://" + normaltext;
+                        richTextBox1.Text = "https://" + typedText;
                     }
                 }
                 else
                 {
                     browser.Load("https://www.google.com/search?q=" + Uri.EscapeDataString(richTextBox1.Text));
-                    richTextBox1.Text = ("https://www.google.com/search?q=" + Uri.EscapeDataString(normaltext));
+                    richTextBox1.Text = ("https://www.google.com/search?q=" + Uri.EscapeDataString(typedText));
                 }
 
             }
