@@ -529,7 +529,7 @@ namespace BranoDex
         {
             string username = textBox2.Text;
             string password = textBox3.Text;
-            string d_mail = textBox1.Text;
+            string e_mail = textBox1.Text;
             bool isOnline = false;
 
             connection.Open();
@@ -539,7 +539,7 @@ namespace BranoDex
                 SqlDataReader reader = wantedData.ExecuteReader();
                 while(reader.Read())
                 {
-                    if (username == Cryptology.Decryption(reader["username"].ToString().TrimEnd(), 15) && password == Cryptology.Decryption(reader["password"].ToString().TrimEnd(), 19) && d_mail == Cryptology.Decryption(reader["e_mail"].ToString().TrimEnd(), 13))
+                    if (username == Cryptology.Decryption(reader["username"].ToString().TrimEnd(), 15) && password == Cryptology.Decryption(reader["password"].ToString().TrimEnd(), 19) && e_mail == Cryptology.Decryption(reader["e_mail"].ToString().TrimEnd(), 13))
                     {
                         isOnline = true;
                         break;
